@@ -1,0 +1,1264 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace TallaVia
+{
+	internal sealed partial class _DUCCPLCEvents_EventProvider : _DUCCPLCEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Subscribes a handler for AfterMoveSecondAnchor. Every add method here follows the same
+		/// steps. It opens the connection on first use, advises a fresh sink helper, and keeps that
+		/// helper in m_aEventSinkHelpers so the matching remove method can find it by delegate.
+		/// </summary>
+		public void add_AfterMoveSecondAnchor(_DUCCPLCEvents_AfterMoveSecondAnchorEventHandler a)
+		{
+			// lockTaken tells the finally block whether Monitor.Enter really acquired the lock, so
+			// Exit is never called for a lock this thread does not hold.
+			bool lockTaken = false;
+			try
+			{
+				// Every add and remove method locks this same instance, so subscriptions and
+				// removals for all events run one at a time. Any other code that locks this
+				// provider object shares the same lock.
+				Monitor.Enter(this, ref lockTaken);
+				// The connection is opened lazily. A null m_ConnectionPoint means nothing has
+				// subscribed yet or the last subscription was removed, so Init must run again
+				// before Advise.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				// Each subscription gets its own helper and its own advise, even for a delegate
+				// that is already subscribed. Adding one handler twice gives two helpers and two
+				// cookies, and each remove takes out only one of them.
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				// Advise runs before the helper is stored. If it throws, the helper never reaches
+				// the list, and the finally block still releases the lock.
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				// The cookie stays on the helper because Unadvise in the remove method needs
+				// exactly this value to cancel this advise and no other.
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				// Only this event's field is set, and the helper's other delegate fields stay
+				// null. That is how the remove methods tell apart helpers for different events.
+				_DUCCPLCEvents_SinkHelper2.m_AfterMoveSecondAnchorDelegate = a;
+				// This relies on m_aEventSinkHelpers already existing, which Init must provide
+				// whenever it opens the connection.
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Removes one subscription of the handler from AfterMoveSecondAnchor. Every remove method
+		/// follows these steps. Removing a handler that was never added, or removing after the
+		/// connection was released, changes nothing.
+		/// </summary>
+		public void remove_AfterMoveSecondAnchor(_DUCCPLCEvents_AfterMoveSecondAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				// A null list means the connection is not open, so there is nothing to unadvise.
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				// count is read before RemoveAt and counts helpers for all events, not just this
+				// one. The loop may keep using it because it returns as soon as it removes one.
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				// An empty list returns without touching the connection.
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						// The null check skips helpers that belong to other events. Equals
+						// compares delegates by target and method, so a new delegate built from
+						// the same method on the same object still matches. Only the first match
+						// is removed, which is the oldest subscription.
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveSecondAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveSecondAnchorDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							// The cookie saved at add time makes Unadvise cancel only this
+							// helper's advise.
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							// count <= 1 means the helper just removed was the last one for any
+							// event, so the whole connection is released. While any event still
+							// has a subscriber the connection stays open. For example, with three
+							// helpers spread over two events, count is 3 and only the list
+							// shrinks.
+							if (count <= 1)
+							{
+								// After ReleaseComObject the reference must not be used again, so
+								// both fields are nulled. The next add then finds
+								// m_ConnectionPoint null and calls Init again.
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						// Reaching count with no match leaves the list and the connection
+						// unchanged.
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterMoveThirdAnchorDelegate.
+		/// </summary>
+		public void add_AfterMoveThirdAnchor(_DUCCPLCEvents_AfterMoveThirdAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterMoveThirdAnchorDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterMoveThirdAnchorDelegate.
+		/// </summary>
+		public void remove_AfterMoveThirdAnchor(_DUCCPLCEvents_AfterMoveThirdAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveThirdAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveThirdAnchorDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterMoveFourAnchorDelegate.
+		/// </summary>
+		public void add_AfterMoveFourAnchor(_DUCCPLCEvents_AfterMoveFourAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterMoveFourAnchorDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterMoveFourAnchorDelegate.
+		/// </summary>
+		public void remove_AfterMoveFourAnchor(_DUCCPLCEvents_AfterMoveFourAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveFourAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveFourAnchorDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterMoveFiveAnchorDelegate.
+		/// </summary>
+		public void add_AfterMoveFiveAnchor(_DUCCPLCEvents_AfterMoveFiveAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterMoveFiveAnchorDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterMoveFiveAnchorDelegate.
+		/// </summary>
+		public void remove_AfterMoveFiveAnchor(_DUCCPLCEvents_AfterMoveFiveAnchorEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveFiveAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveFiveAnchorDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_AfterAddPointDelegate.
+		/// </summary>
+		public void add_AfterAddPoint(_DUCCPLCEvents_AfterAddPointEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterAddPointDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterAddPointDelegate.
+		/// </summary>
+		public void remove_AfterAddPoint(_DUCCPLCEvents_AfterAddPointEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterAddPointDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterAddPointDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterDeletePointDelegate.
+		/// </summary>
+		public void add_AfterDeletePoint(_DUCCPLCEvents_AfterDeletePointEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterDeletePointDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterDeletePointDelegate.
+		/// </summary>
+		public void remove_AfterDeletePoint(_DUCCPLCEvents_AfterDeletePointEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterDeletePointDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterDeletePointDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterRemoveShapeDelegate.
+		/// </summary>
+		public void add_AfterRemoveShape(_DUCCPLCEvents_AfterRemoveShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterRemoveShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterRemoveShapeDelegate.
+		/// </summary>
+		public void remove_AfterRemoveShape(_DUCCPLCEvents_AfterRemoveShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterRemoveShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterRemoveShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterResizeShapeDelegate.
+		/// </summary>
+		public void add_AfterResizeShape(_DUCCPLCEvents_AfterResizeShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterResizeShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterResizeShapeDelegate.
+		/// </summary>
+		public void remove_AfterResizeShape(_DUCCPLCEvents_AfterResizeShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterResizeShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterResizeShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_AfterRotateShapeDelegate.
+		/// </summary>
+		public void add_AfterRotateShape(_DUCCPLCEvents_AfterRotateShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterRotateShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterRotateShapeDelegate.
+		/// </summary>
+		public void remove_AfterRotateShape(_DUCCPLCEvents_AfterRotateShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterRotateShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterRotateShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_AfterAddShapeDelegate.
+		/// </summary>
+		public void add_AfterAddShape(_DUCCPLCEvents_AfterAddShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_AfterAddShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterAddShapeDelegate.
+		/// </summary>
+		public void remove_AfterAddShape(_DUCCPLCEvents_AfterAddShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_AfterAddShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterAddShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_BeforeRemoveShapeDelegate.
+		/// </summary>
+		public void add_BeforeRemoveShape(_DUCCPLCEvents_BeforeRemoveShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_BeforeRemoveShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeRemoveShapeDelegate.
+		/// </summary>
+		public void remove_BeforeRemoveShape(_DUCCPLCEvents_BeforeRemoveShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_BeforeRemoveShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeRemoveShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_ActionDoneDelegate.
+		/// </summary>
+		public void add_ActionDone(_DUCCPLCEvents_ActionDoneEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_ActionDoneDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_ActionDoneDelegate.
+		/// </summary>
+		public void remove_ActionDone(_DUCCPLCEvents_ActionDoneEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_ActionDoneDelegate != null && _DUCCPLCEvents_SinkHelper2.m_ActionDoneDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_BeforeDragShapeDelegate.
+		/// </summary>
+		public void add_BeforeDragShape(_DUCCPLCEvents_BeforeDragShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_BeforeDragShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeDragShapeDelegate.
+		/// </summary>
+		public void remove_BeforeDragShape(_DUCCPLCEvents_BeforeDragShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_BeforeDragShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeDragShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_BeforeShapeDropDelegate.
+		/// </summary>
+		public void add_BeforeShapeDrop(_DUCCPLCEvents_BeforeShapeDropEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_BeforeShapeDropDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeShapeDropDelegate.
+		/// </summary>
+		public void remove_BeforeShapeDrop(_DUCCPLCEvents_BeforeShapeDropEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_BeforeShapeDropDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeShapeDropDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_BeforeDeleteShapeDelegate.
+		/// </summary>
+		public void add_BeforeDeleteShape(_DUCCPLCEvents_BeforeDeleteShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_BeforeDeleteShapeDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeDeleteShapeDelegate.
+		/// </summary>
+		public void remove_BeforeDeleteShape(_DUCCPLCEvents_BeforeDeleteShapeEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+				int count = m_aEventSinkHelpers.Count;
+				int num = 0;
+				if (0 < count)
+				{
+					while (true)
+					{
+						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						if (_DUCCPLCEvents_SinkHelper2.m_BeforeDeleteShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeDeleteShapeDelegate.Equals(a))
+						{
+							m_aEventSinkHelpers.RemoveAt(num);
+							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							return;
+						}
+						num++;
+						if (num >= count)
+						{
+							return;
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
+		/// m_BeforeChangeLinkPortDelegate. Its helper counts toward the shared total, so it keeps
+		/// the connection open for every other event too.
+		/// </summary>
+		public void add_BeforeChangeLinkPort(_DUCCPLCEvents_BeforeChangeLinkPortEventHandler a)
+		{
+			bool lockTaken = false;
+			try
+			{
+				Monitor.Enter(this, ref lockTaken);
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				_DUCCPLCEvents_SinkHelper2.m_BeforeChangeLinkPortDelegate = a;
+				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+			}
+			finally
+			{
+				if (lockTaken)
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+	}
+}

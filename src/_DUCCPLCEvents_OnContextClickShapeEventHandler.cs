@@ -1,0 +1,10 @@
+namespace TallaVia
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Gives the shape handle together with the click point.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DUCCPLCEvents_OnContextClickShapeEventHandler(int shape, int x, int y);
+}
