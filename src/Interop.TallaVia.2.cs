@@ -79,6 +79,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoClearEventHandler _DUCCPLCEvents_Event.DoClear { add { add_DoClear(value); } remove { remove_DoClear(value); } }
+
         /// <summary>
         /// Same pattern as add_DoClear, with one new sink and cookie per DoClearAll handler.
         /// </summary>
@@ -122,6 +124,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoClearAllEventHandler _DUCCPLCEvents_Event.DoClearAll { add { add_DoClearAll(value); } remove { remove_DoClearAll(value); } }
+
         /// <summary>
         /// One sink per DoSelectAll handler, registered with its own cookie.
         /// </summary>
@@ -163,6 +167,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoSelectAllEventHandler _DUCCPLCEvents_Event.DoSelectAll { add { add_DoSelectAll(value); } remove { remove_DoSelectAll(value); } }
+
         /// <summary>
         /// One sink per DoSetShowGrid handler, created under the same lock as every other event.
         /// </summary>
@@ -202,6 +208,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoSetShowGridEventHandler _DUCCPLCEvents_Event.DoSetShowGrid { add { add_DoSetShowGrid(value); } remove { remove_DoSetShowGrid(value); } }
 
         /// <summary>
         /// One sink per DoGridPropChange handler.
@@ -244,6 +252,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoGridPropChangeEventHandler _DUCCPLCEvents_Event.DoGridPropChange { add { add_DoGridPropChange(value); } remove { remove_DoGridPropChange(value); } }
+
         /// <summary>
         /// One sink per DoSetDesignMode handler.
         /// </summary>
@@ -285,6 +295,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoSetDesignModeEventHandler _DUCCPLCEvents_Event.DoSetDesignMode { add { add_DoSetDesignMode(value); } remove { remove_DoSetDesignMode(value); } }
+
         /// <summary>
         /// One sink per DoSetSnapToGrid handler.
         /// </summary>
@@ -324,6 +336,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoSetSnapToGridEventHandler _DUCCPLCEvents_Event.DoSetSnapToGrid { add { add_DoSetSnapToGrid(value); } remove { remove_DoSetSnapToGrid(value); } }
 
         /// <summary>
         /// One sink per DoSetGlueToHandle handler.
@@ -365,6 +379,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoSetGlueToHandleEventHandler _DUCCPLCEvents_Event.DoSetGlueToHandle { add { add_DoSetGlueToHandle(value); } remove { remove_DoSetGlueToHandle(value); } }
+
         /// <summary>
         /// One sink per DoSetShowPort handler.
         /// </summary>
@@ -404,6 +420,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoSetShowPortEventHandler _DUCCPLCEvents_Event.DoSetShowPort { add { add_DoSetShowPort(value); } remove { remove_DoSetShowPort(value); } }
 
         /// <summary>
         /// One sink per DoZoomPercent handler.
@@ -445,6 +463,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoZoomPercentEventHandler _DUCCPLCEvents_Event.DoZoomPercent { add { add_DoZoomPercent(value); } remove { remove_DoZoomPercent(value); } }
+
         /// <summary>
         /// One sink per DoZoomIn handler.
         /// </summary>
@@ -484,6 +504,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoZoomInEventHandler _DUCCPLCEvents_Event.DoZoomIn { add { add_DoZoomIn(value); } remove { remove_DoZoomIn(value); } }
 
         /// <summary>
         /// One sink per DoZoomOut handler.
@@ -525,6 +547,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoZoomOutEventHandler _DUCCPLCEvents_Event.DoZoomOut { add { add_DoZoomOut(value); } remove { remove_DoZoomOut(value); } }
+
         /// <summary>
         /// One sink per DoZoomToFitPage handler.
         /// </summary>
@@ -564,6 +588,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoZoomToFitPageEventHandler _DUCCPLCEvents_Event.DoZoomToFitPage { add { add_DoZoomToFitPage(value); } remove { remove_DoZoomToFitPage(value); } }
 
         /// <summary>
         /// One sink per DoZoomToFitPageHeight handler.
@@ -605,6 +631,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoZoomToFitPageHeightEventHandler _DUCCPLCEvents_Event.DoZoomToFitPageHeight { add { add_DoZoomToFitPageHeight(value); } remove { remove_DoZoomToFitPageHeight(value); } }
+
         /// <summary>
         /// One sink per DoZoomToFitPageWidth handler.
         /// </summary>
@@ -644,6 +672,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoZoomToFitPageWidthEventHandler _DUCCPLCEvents_Event.DoZoomToFitPageWidth { add { add_DoZoomToFitPageWidth(value); } remove { remove_DoZoomToFitPageWidth(value); } }
 
         /// <summary>
         /// One sink per DoZoomToFitSelect handler.
@@ -685,5 +715,7 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoZoomToFitSelectEventHandler _DUCCPLCEvents_Event.DoZoomToFitSelect { add { add_DoZoomToFitSelect(value); } remove { remove_DoZoomToFitSelect(value); } }
     }
 }

@@ -79,6 +79,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoZoomToRectEventHandler _DUCCPLCEvents_Event.DoZoomToRect { add { add_DoZoomToRect(value); } remove { remove_DoZoomToRect(value); } }
+
         /// <summary>
         /// Subscribes to the zoom-to-selection event with one advised sink per call.
         /// </summary>
@@ -122,6 +124,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoZoomToSelectionEventHandler _DUCCPLCEvents_Event.DoZoomToSelection { add { add_DoZoomToSelection(value); } remove { remove_DoZoomToSelection(value); } }
 
         /// <summary>
         /// Subscribes to the header and footer dialog request. It shares the single connection
@@ -168,6 +172,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoShowHeaderAndFooterDlgEventHandler _DUCCPLCEvents_Event.DoShowHeaderAndFooterDlg { add { add_DoShowHeaderAndFooterDlg(value); } remove { remove_DoShowHeaderAndFooterDlg(value); } }
+
         /// <summary>
         /// Subscribes to the text dialog request; a repeated add gives a second, independent sink.
         /// </summary>
@@ -210,6 +216,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoShowTextDlgEventHandler _DUCCPLCEvents_Event.DoShowTextDlg { add { add_DoShowTextDlg(value); } remove { remove_DoShowTextDlg(value); } }
 
         /// <summary>
         /// Subscribes to the bullets dialog request.
@@ -255,6 +263,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoShowBulletsDlgEventHandler _DUCCPLCEvents_Event.DoShowBulletsDlg { add { add_DoShowBulletsDlg(value); } remove { remove_DoShowBulletsDlg(value); } }
+
         /// <summary>
         /// Subscribes to the line dialog request.
         /// </summary>
@@ -297,6 +307,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoShowLineDlgEventHandler _DUCCPLCEvents_Event.DoShowLineDlg { add { add_DoShowLineDlg(value); } remove { remove_DoShowLineDlg(value); } }
 
         /// <summary>
         /// Subscribes to the fill dialog request.
@@ -341,6 +353,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoShowFillDlgEventHandler _DUCCPLCEvents_Event.DoShowFillDlg { add { add_DoShowFillDlg(value); } remove { remove_DoShowFillDlg(value); } }
+
         /// <summary>
         /// Subscribes to the shadow dialog request.
         /// </summary>
@@ -383,6 +397,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoShowShadowDlgEventHandler _DUCCPLCEvents_Event.DoShowShadowDlg { add { add_DoShowShadowDlg(value); } remove { remove_DoShowShadowDlg(value); } }
 
         /// <summary>
         /// Subscribes to the event dialog request.
@@ -427,6 +443,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoShowEventDlgEventHandler _DUCCPLCEvents_Event.DoShowEventDlg { add { add_DoShowEventDlg(value); } remove { remove_DoShowEventDlg(value); } }
+
         /// <summary>
         /// Subscribes to the custom dialog request.
         /// </summary>
@@ -470,6 +488,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoShowCustomDlgEventHandler _DUCCPLCEvents_Event.DoShowCustomDlg { add { add_DoShowCustomDlg(value); } remove { remove_DoShowCustomDlg(value); } }
+
         /// <summary>
         /// Subscribes to the select drawing tool event.
         /// </summary>
@@ -512,6 +532,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoDrawSelectEventHandler _DUCCPLCEvents_Event.DoDrawSelect { add { add_DoDrawSelect(value); } remove { remove_DoDrawSelect(value); } }
 
         /// <summary>
         /// Subscribes to the line drawing tool event.
@@ -557,6 +579,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoDrawLineEventHandler _DUCCPLCEvents_Event.DoDrawLine { add { add_DoDrawLine(value); } remove { remove_DoDrawLine(value); } }
+
         /// <summary>
         /// Subscribes to the arrow line drawing tool event.
         /// </summary>
@@ -599,6 +623,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoDrawArrowLineEventHandler _DUCCPLCEvents_Event.DoDrawArrowLine { add { add_DoDrawArrowLine(value); } remove { remove_DoDrawArrowLine(value); } }
 
         /// <summary>
         /// Subscribes to the cross line drawing tool event.
@@ -643,6 +669,8 @@ namespace TallaVia {
             }
         }
 
+        event _DUCCPLCEvents_DoDrawCrossLineEventHandler _DUCCPLCEvents_Event.DoDrawCrossLine { add { add_DoDrawCrossLine(value); } remove { remove_DoDrawCrossLine(value); } }
+
         /// <summary>
         /// Subscribes to the arrow Bezier line drawing tool event.
         /// </summary>
@@ -685,6 +713,8 @@ namespace TallaVia {
 
             }
         }
+
+        event _DUCCPLCEvents_DoDrawArrowBezierLineEventHandler _DUCCPLCEvents_Event.DoDrawArrowBezierLine { add { add_DoDrawArrowBezierLine(value); } remove { remove_DoDrawArrowBezierLine(value); } }
 
         /// <summary>
         /// Subscribes to the dimension line drawing tool event. Init runs here too if this is the

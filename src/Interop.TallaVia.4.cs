@@ -58,6 +58,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawDimLineEventHandler _DUCCPLCEvents_Event.DoDrawDimLine { add { add_DoDrawDimLine(value); } remove { remove_DoDrawDimLine(value); } }
         /// <summary>
         /// Adds a DoDrawFreeLine subscription as a sink of its own; it is never merged with sinks
         /// for other events or earlier subscriptions.
@@ -112,6 +114,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawFreeLineEventHandler _DUCCPLCEvents_Event.DoDrawFreeLine { add { add_DoDrawFreeLine(value); } remove { remove_DoDrawFreeLine(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawFreeCloseLine field.
         /// </summary>
@@ -155,6 +159,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawFreeCloseLineEventHandler _DUCCPLCEvents_Event.DoDrawFreeCloseLine { add { add_DoDrawFreeCloseLine(value); } remove { remove_DoDrawFreeCloseLine(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawPolyLine field.
         /// </summary>
@@ -198,6 +204,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawPolyLineEventHandler _DUCCPLCEvents_Event.DoDrawPolyLine { add { add_DoDrawPolyLine(value); } remove { remove_DoDrawPolyLine(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawPolygon field.
         /// </summary>
@@ -241,6 +249,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawPolygonEventHandler _DUCCPLCEvents_Event.DoDrawPolygon { add { add_DoDrawPolygon(value); } remove { remove_DoDrawPolygon(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawEllipse field.
         /// </summary>
@@ -284,6 +294,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawEllipseEventHandler _DUCCPLCEvents_Event.DoDrawEllipse { add { add_DoDrawEllipse(value); } remove { remove_DoDrawEllipse(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawRectangle field.
         /// </summary>
@@ -327,6 +339,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawRectangleEventHandler _DUCCPLCEvents_Event.DoDrawRectangle { add { add_DoDrawRectangle(value); } remove { remove_DoDrawRectangle(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawRoundRect field.
         /// </summary>
@@ -370,6 +384,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawRoundRectEventHandler _DUCCPLCEvents_Event.DoDrawRoundRect { add { add_DoDrawRoundRect(value); } remove { remove_DoDrawRoundRect(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawCloseBezier field.
         /// </summary>
@@ -413,6 +429,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawCloseBezierEventHandler _DUCCPLCEvents_Event.DoDrawCloseBezier { add { add_DoDrawCloseBezier(value); } remove { remove_DoDrawCloseBezier(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawBezierLine field.
         /// </summary>
@@ -456,6 +474,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawBezierLineEventHandler _DUCCPLCEvents_Event.DoDrawBezierLine { add { add_DoDrawBezierLine(value); } remove { remove_DoDrawBezierLine(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawStatic field.
         /// </summary>
@@ -499,6 +519,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawStaticEventHandler _DUCCPLCEvents_Event.DoDrawStatic { add { add_DoDrawStatic(value); } remove { remove_DoDrawStatic(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawButton field.
         /// </summary>
@@ -542,6 +564,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawButtonEventHandler _DUCCPLCEvents_Event.DoDrawButton { add { add_DoDrawButton(value); } remove { remove_DoDrawButton(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawImage field.
         /// </summary>
@@ -585,6 +609,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawImageEventHandler _DUCCPLCEvents_Event.DoDrawImage { add { add_DoDrawImage(value); } remove { remove_DoDrawImage(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawPort field.
         /// </summary>
@@ -628,6 +654,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawPortEventHandler _DUCCPLCEvents_Event.DoDrawPort { add { add_DoDrawPort(value); } remove { remove_DoDrawPort(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DrawCustomRect field; this
         /// event name has no "Do" prefix.
@@ -672,6 +700,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DrawCustomRectEventHandler _DUCCPLCEvents_Event.DrawCustomRect { add { add_DrawCustomRect(value); } remove { remove_DrawCustomRect(value); } }
         /// <summary>
         /// Same steps as add_DoDrawFreeLine, storing the handler in the DoDrawLinkNormal field.
         /// </summary>
@@ -718,5 +748,7 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawLinkNormalEventHandler _DUCCPLCEvents_Event.DoDrawLinkNormal { add { add_DoDrawLinkNormal(value); } remove { remove_DoDrawLinkNormal(value); } }
     }
 }

@@ -127,6 +127,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_AfterMoveSecondAnchorEventHandler _DUCCPLCEvents_Event.AfterMoveSecondAnchor { add { add_AfterMoveSecondAnchor(value); } remove { remove_AfterMoveSecondAnchor(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterMoveThirdAnchorDelegate.
@@ -205,6 +207,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_AfterMoveThirdAnchorEventHandler _DUCCPLCEvents_Event.AfterMoveThirdAnchor { add { add_AfterMoveThirdAnchor(value); } remove { remove_AfterMoveThirdAnchor(value); } }
 
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
@@ -285,6 +289,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_AfterMoveFourAnchorEventHandler _DUCCPLCEvents_Event.AfterMoveFourAnchor { add { add_AfterMoveFourAnchor(value); } remove { remove_AfterMoveFourAnchor(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterMoveFiveAnchorDelegate.
@@ -364,6 +370,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_AfterMoveFiveAnchorEventHandler _DUCCPLCEvents_Event.AfterMoveFiveAnchor { add { add_AfterMoveFiveAnchor(value); } remove { remove_AfterMoveFiveAnchor(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_AfterAddPointDelegate.
 		/// </summary>
@@ -441,6 +449,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_AfterAddPointEventHandler _DUCCPLCEvents_Event.AfterAddPoint { add { add_AfterAddPoint(value); } remove { remove_AfterAddPoint(value); } }
 
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
@@ -521,6 +531,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_AfterDeletePointEventHandler _DUCCPLCEvents_Event.AfterDeletePoint { add { add_AfterDeletePoint(value); } remove { remove_AfterDeletePoint(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterRemoveShapeDelegate.
@@ -599,6 +611,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_AfterRemoveShapeEventHandler _DUCCPLCEvents_Event.AfterRemoveShape { add { add_AfterRemoveShape(value); } remove { remove_AfterRemoveShape(value); } }
 
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
@@ -679,6 +693,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_AfterResizeShapeEventHandler _DUCCPLCEvents_Event.AfterResizeShape { add { add_AfterResizeShape(value); } remove { remove_AfterResizeShape(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterRotateShapeDelegate.
@@ -758,6 +774,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_AfterRotateShapeEventHandler _DUCCPLCEvents_Event.AfterRotateShape { add { add_AfterRotateShape(value); } remove { remove_AfterRotateShape(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_AfterAddShapeDelegate.
 		/// </summary>
@@ -835,6 +853,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_AfterAddShapeEventHandler _DUCCPLCEvents_Event.AfterAddShape { add { add_AfterAddShape(value); } remove { remove_AfterAddShape(value); } }
 
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
@@ -915,6 +935,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_BeforeRemoveShapeEventHandler _DUCCPLCEvents_Event.BeforeRemoveShape { add { add_BeforeRemoveShape(value); } remove { remove_BeforeRemoveShape(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_ActionDoneDelegate.
 		/// </summary>
@@ -992,6 +1014,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_ActionDoneEventHandler _DUCCPLCEvents_Event.ActionDone { add { add_ActionDone(value); } remove { remove_ActionDone(value); } }
 
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
@@ -1072,6 +1096,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_BeforeDragShapeEventHandler _DUCCPLCEvents_Event.BeforeDragShape { add { add_BeforeDragShape(value); } remove { remove_BeforeDragShape(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_BeforeShapeDropDelegate.
@@ -1151,6 +1177,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_BeforeShapeDropEventHandler _DUCCPLCEvents_Event.BeforeShapeDrop { add { add_BeforeShapeDrop(value); } remove { remove_BeforeShapeDrop(value); } }
+
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_BeforeDeleteShapeDelegate.
@@ -1229,6 +1257,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_BeforeDeleteShapeEventHandler _DUCCPLCEvents_Event.BeforeDeleteShape { add { add_BeforeDeleteShape(value); } remove { remove_BeforeDeleteShape(value); } }
 
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in

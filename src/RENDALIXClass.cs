@@ -258,103 +258,103 @@ namespace TallaVia
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(52)]
-		public virtual extern void DoShowHeaderAndFooterDlg();
+		extern void _DUCCPLC.DoShowHeaderAndFooterDlg();
 
 		[DispId(53)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoShowTextDlg();
+		extern void _DUCCPLC.DoShowTextDlg();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(54)]
-		public virtual extern void DoShowBulletsDlg();
+		extern void _DUCCPLC.DoShowBulletsDlg();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(55)]
-		public virtual extern void DoShowLineDlg();
+		extern void _DUCCPLC.DoShowLineDlg();
 
 		[DispId(56)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoShowFillDlg();
+		extern void _DUCCPLC.DoShowFillDlg();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(57)]
-		public virtual extern void DoShowShadowDlg();
+		extern void _DUCCPLC.DoShowShadowDlg();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(58)]
-		public virtual extern void DoShowEventDlg();
+		extern void _DUCCPLC.DoShowEventDlg();
 
 		[DispId(59)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoShowCustomDlg();
+		extern void _DUCCPLC.DoShowCustomDlg();
 
 		[DispId(60)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawSelect();
+		extern void _DUCCPLC.DoDrawSelect();
 
 		[DispId(61)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawLine();
+		extern void _DUCCPLC.DoDrawLine();
 
 		[DispId(62)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawArrowLine();
+		extern void _DUCCPLC.DoDrawArrowLine();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(63)]
-		public virtual extern void DoDrawCrossLine();
+		extern void _DUCCPLC.DoDrawCrossLine();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(64)]
-		public virtual extern void DoDrawArrowBezierLine();
+		extern void _DUCCPLC.DoDrawArrowBezierLine();
 
 		[DispId(65)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawDimLine();
+		extern void _DUCCPLC.DoDrawDimLine();
 
 		[DispId(66)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawFreeLine();
+		extern void _DUCCPLC.DoDrawFreeLine();
 
 		[DispId(67)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawFreeCloseLine();
+		extern void _DUCCPLC.DoDrawFreeCloseLine();
 
 		[DispId(68)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawPolyLine();
+		extern void _DUCCPLC.DoDrawPolyLine();
 
 		[DispId(69)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawPolygon();
+		extern void _DUCCPLC.DoDrawPolygon();
 
 		[DispId(70)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawEllipse();
+		extern void _DUCCPLC.DoDrawEllipse();
 
 		[DispId(71)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawRectangle();
+		extern void _DUCCPLC.DoDrawRectangle();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(72)]
-		public virtual extern void DoDrawRoundRect();
+		extern void _DUCCPLC.DoDrawRoundRect();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(73)]
-		public virtual extern void DoDrawCloseBezier();
+		extern void _DUCCPLC.DoDrawCloseBezier();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(74)]
-		public virtual extern void DoDrawBezierLine();
+		extern void _DUCCPLC.DoDrawBezierLine();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(75)]
-		public virtual extern void DoDrawStatic();
+		extern void _DUCCPLC.DoDrawStatic();
 
 		[DispId(76)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawButton();
+		extern void _DUCCPLC.DoDrawButton();
 
 		[DispId(77)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -362,34 +362,34 @@ namespace TallaVia
 
 		[DispId(78)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawPort();
+		extern void _DUCCPLC.DoDrawPort();
 
 		/// <summary>
 		/// nType is forwarded unchanged.
 		/// </summary>
 		[DispId(79)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DrawCustomRect(int nType);
+		extern void _DUCCPLC.DrawCustomRect(int nType);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(80)]
-		public virtual extern void DoDrawLinkNormal();
+		extern void _DUCCPLC.DoDrawLinkNormal();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(81)]
-		public virtual extern void DoDrawLinkUpRight();
+		extern void _DUCCPLC.DoDrawLinkUpRight();
 
 		[DispId(82)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawCornerLink();
+		extern void _DUCCPLC.DoDrawCornerLink();
 
 		[DispId(83)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoDrawBezierLink();
+		extern void _DUCCPLC.DoDrawBezierLink();
 
 		[DispId(84)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoRotate();
+		extern void _DUCCPLC.DoRotate();
 
 		[DispId(85)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -412,7 +412,7 @@ namespace TallaVia
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(89)]
-		public virtual extern void RotateAngle(int nAngle);
+		extern void _DUCCPLC.RotateAngle(int nAngle);
 
 		/// <summary>
 		/// Returns a count. It goes with the rotate commands above, which act on the current
@@ -529,7 +529,7 @@ namespace TallaVia
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(116)]
-		public virtual extern void DoCmdAutoPan();
+		extern void _DUCCPLC.DoCmdAutoPan();
 
 		[DispId(117)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -537,7 +537,7 @@ namespace TallaVia
 
 		[DispId(118)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoEditSpot();
+		extern void _DUCCPLC.DoEditSpot();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(119)]
@@ -565,7 +565,7 @@ namespace TallaVia
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(124)]
-		public virtual extern void SetModifiedFlag([MarshalAs(UnmanagedType.VariantBool)] [In] bool bFlag);
+		extern void _DUCCPLC.SetModifiedFlag([MarshalAs(UnmanagedType.VariantBool)] [In] bool bFlag);
 
 		[DispId(125)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -943,7 +943,7 @@ namespace TallaVia
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(203)]
-		public virtual extern void DoDrawTable();
+		extern void _DUCCPLC.DoDrawTable();
 
 		[DispId(204)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -2204,7 +2204,7 @@ namespace TallaVia
 
 		[DispId(487)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void DoShowProtDlg();
+		extern void _DUCCPLC.DoShowProtDlg();
 
 		/// <summary>
 		/// The OLE_HANDLE is a 32-bit int. On 64-bit processes a native handle can be wider than 32
@@ -2700,5 +2700,281 @@ namespace TallaVia
 		[return: ComAliasName("stdole.OLE_HANDLE")]
 		[DispId(20102)]
 		public virtual extern int GetHandle();
+
+		/// <summary>
+		/// The control's events. Adding a handler goes through the runtime to the provider that
+		/// _DUCCPLCEvents_Event names, which advises a sink on the control's connection point.
+		/// </summary>
+		public virtual extern event _DUCCPLCEvents_DoInitialUpdateEventHandler DoInitialUpdate;
+
+		public virtual extern event _DUCCPLCEvents_DoSizeCanvasEventHandler DoSizeCanvas;
+
+		public virtual extern event _DUCCPLCEvents_DoInitCreateShapeEventHandler DoInitCreateShape;
+
+		public virtual extern event _DUCCPLCEvents_DoReadDataEventHandler DoReadData;
+
+		public virtual extern event _DUCCPLCEvents_DoWriteDataEventHandler DoWriteData;
+
+		public virtual extern event _DUCCPLCEvents_DoExportEventHandler DoExport;
+
+		public virtual extern event _DUCCPLCEvents_DoUndoEventHandler DoUndo;
+
+		public virtual extern event _DUCCPLCEvents_DoRedoEventHandler DoRedo;
+
+		public virtual extern event _DUCCPLCEvents_DoCutEventHandler DoCut;
+
+		public virtual extern event _DUCCPLCEvents_DoCopyEventHandler DoCopy;
+
+		public virtual extern event _DUCCPLCEvents_DoPasteEventHandler DoPaste;
+
+		public virtual extern event _DUCCPLCEvents_DoClearEventHandler DoClear;
+
+		public virtual extern event _DUCCPLCEvents_DoClearAllEventHandler DoClearAll;
+
+		public virtual extern event _DUCCPLCEvents_DoSelectAllEventHandler DoSelectAll;
+
+		public virtual extern event _DUCCPLCEvents_DoSetShowGridEventHandler DoSetShowGrid;
+
+		public virtual extern event _DUCCPLCEvents_DoGridPropChangeEventHandler DoGridPropChange;
+
+		public virtual extern event _DUCCPLCEvents_DoSetDesignModeEventHandler DoSetDesignMode;
+
+		public virtual extern event _DUCCPLCEvents_DoSetSnapToGridEventHandler DoSetSnapToGrid;
+
+		public virtual extern event _DUCCPLCEvents_DoSetGlueToHandleEventHandler DoSetGlueToHandle;
+
+		public virtual extern event _DUCCPLCEvents_DoSetShowPortEventHandler DoSetShowPort;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomPercentEventHandler DoZoomPercent;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomInEventHandler DoZoomIn;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomOutEventHandler DoZoomOut;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomToFitPageEventHandler DoZoomToFitPage;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomToFitPageHeightEventHandler DoZoomToFitPageHeight;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomToFitPageWidthEventHandler DoZoomToFitPageWidth;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomToFitSelectEventHandler DoZoomToFitSelect;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomToRectEventHandler DoZoomToRect;
+
+		public virtual extern event _DUCCPLCEvents_DoZoomToSelectionEventHandler DoZoomToSelection;
+
+		public virtual extern event _DUCCPLCEvents_DoShowHeaderAndFooterDlgEventHandler DoShowHeaderAndFooterDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowTextDlgEventHandler DoShowTextDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowBulletsDlgEventHandler DoShowBulletsDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowLineDlgEventHandler DoShowLineDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowFillDlgEventHandler DoShowFillDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowShadowDlgEventHandler DoShowShadowDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowEventDlgEventHandler DoShowEventDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoShowCustomDlgEventHandler DoShowCustomDlg;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawSelectEventHandler DoDrawSelect;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawLineEventHandler DoDrawLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawArrowLineEventHandler DoDrawArrowLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawCrossLineEventHandler DoDrawCrossLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawArrowBezierLineEventHandler DoDrawArrowBezierLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawDimLineEventHandler DoDrawDimLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawFreeLineEventHandler DoDrawFreeLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawFreeCloseLineEventHandler DoDrawFreeCloseLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawPolyLineEventHandler DoDrawPolyLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawPolygonEventHandler DoDrawPolygon;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawEllipseEventHandler DoDrawEllipse;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawRectangleEventHandler DoDrawRectangle;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawRoundRectEventHandler DoDrawRoundRect;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawCloseBezierEventHandler DoDrawCloseBezier;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawBezierLineEventHandler DoDrawBezierLine;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawStaticEventHandler DoDrawStatic;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawButtonEventHandler DoDrawButton;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawImageEventHandler DoDrawImage;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawPortEventHandler DoDrawPort;
+
+		public virtual extern event _DUCCPLCEvents_DrawCustomRectEventHandler DrawCustomRect;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawLinkNormalEventHandler DoDrawLinkNormal;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawLinkUpRightEventHandler DoDrawLinkUpRight;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawCornerLinkEventHandler DoDrawCornerLink;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawBezierLinkEventHandler DoDrawBezierLink;
+
+		public virtual extern event _DUCCPLCEvents_DoRotateEventHandler DoRotate;
+
+		public virtual extern event _DUCCPLCEvents_RotateAngleEventHandler RotateAngle;
+
+		public virtual extern event _DUCCPLCEvents_DoCmdAutoPanEventHandler DoCmdAutoPan;
+
+		public virtual extern event _DUCCPLCEvents_DoEditSpotEventHandler DoEditSpot;
+
+		public virtual extern event _DUCCPLCEvents_SetModifiedFlagEventHandler SetModifiedFlag;
+
+		public virtual extern event _DUCCPLCEvents_DoHitTestEventHandler DoHitTest;
+
+		public virtual extern event _DUCCPLCEvents_DoHitTestPortEventHandler DoHitTestPort;
+
+		public virtual extern event _DUCCPLCEvents_DoOnPrepareDCEventHandler DoOnPrepareDC;
+
+		public virtual extern event _DUCCPLCEvents_DoLButtonDownEventHandler DoLButtonDown;
+
+		public virtual extern event _DUCCPLCEvents_DoLButtonUpEventHandler DoLButtonUp;
+
+		public virtual extern event _DUCCPLCEvents_DoLButtonDblClkEventHandler DoLButtonDblClk;
+
+		public virtual extern event _DUCCPLCEvents_DoMouseMoveEventHandler DoMouseMove;
+
+		public virtual extern event _DUCCPLCEvents_DoRButtonDblClkEventHandler DoRButtonDblClk;
+
+		public virtual extern event _DUCCPLCEvents_DoRButtonDownEventHandler DoRButtonDown;
+
+		public virtual extern event _DUCCPLCEvents_DoRButtonUpEventHandler DoRButtonUp;
+
+		public virtual extern event _DUCCPLCEvents_DoSizeEventHandler DoSize;
+
+		public virtual extern event _DUCCPLCEvents_DoContextMenuEventHandler DoContextMenu;
+
+		public virtual extern event _DUCCPLCEvents_DoDrawTableEventHandler DoDrawTable;
+
+		public virtual extern event _DUCCPLCEvents_OnContextClickBackgroundEventHandler OnContextClickBackground;
+
+		public virtual extern event _DUCCPLCEvents_OnContextClickLinkEventHandler OnContextClickLink;
+
+		public virtual extern event _DUCCPLCEvents_OnContextClickShapeEventHandler OnContextClickShape;
+
+		public virtual extern event _DUCCPLCEvents_DoInitShowLabelEventHandler DoInitShowLabel;
+
+		public virtual extern event _DUCCPLCEvents_DoubleClickOnShapeEventHandler DoubleClickOnShape;
+
+		public virtual extern event _DUCCPLCEvents_OnClickOnShapeEventHandler OnClickOnShape;
+
+		public virtual extern event _DUCCPLCEvents_OnDblClickOnShapeEventHandler OnDblClickOnShape;
+
+		public virtual extern event _DUCCPLCEvents_BeforeWriteDataEventHandler BeforeWriteData;
+
+		public virtual extern event _DUCCPLCEvents_DoSelectionChangedEventHandler DoSelectionChanged;
+
+		public virtual extern event _DUCCPLCEvents_DoAfterEditTextEventHandler DoAfterEditText;
+
+		public virtual extern event _DUCCPLCEvents_DoAfterEditBoxChangedEventHandler DoAfterEditBoxChanged;
+
+		public virtual extern event _DUCCPLCEvents_DoAfterComboBoxChangedEventHandler DoAfterComboBoxChanged;
+
+		public virtual extern event _DUCCPLCEvents_DoBeforeLinkCreatedEventHandler DoBeforeLinkCreated;
+
+		public virtual extern event _DUCCPLCEvents_DoStartLinkEventEventHandler DoStartLinkEvent;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveEventHandler AfterMove;
+
+		public virtual extern event _DUCCPLCEvents_AfterGroupEventHandler AfterGroup;
+
+		public virtual extern event _DUCCPLCEvents_AfterUnGroupEventHandler AfterUnGroup;
+
+		public virtual extern event _DUCCPLCEvents_AfterSizePointEventHandler AfterSizePoint;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveLinkPointEventHandler AfterMoveLinkPoint;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveCenterPointEventHandler AfterMoveCenterPoint;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveAnchorEventHandler AfterMoveAnchor;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveSecondAnchorEventHandler AfterMoveSecondAnchor;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveThirdAnchorEventHandler AfterMoveThirdAnchor;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveFourAnchorEventHandler AfterMoveFourAnchor;
+
+		public virtual extern event _DUCCPLCEvents_AfterMoveFiveAnchorEventHandler AfterMoveFiveAnchor;
+
+		public virtual extern event _DUCCPLCEvents_AfterAddPointEventHandler AfterAddPoint;
+
+		public virtual extern event _DUCCPLCEvents_AfterDeletePointEventHandler AfterDeletePoint;
+
+		public virtual extern event _DUCCPLCEvents_AfterRemoveShapeEventHandler AfterRemoveShape;
+
+		public virtual extern event _DUCCPLCEvents_AfterResizeShapeEventHandler AfterResizeShape;
+
+		public virtual extern event _DUCCPLCEvents_AfterRotateShapeEventHandler AfterRotateShape;
+
+		public virtual extern event _DUCCPLCEvents_AfterAddShapeEventHandler AfterAddShape;
+
+		public virtual extern event _DUCCPLCEvents_BeforeRemoveShapeEventHandler BeforeRemoveShape;
+
+		public virtual extern event _DUCCPLCEvents_ActionDoneEventHandler ActionDone;
+
+		public virtual extern event _DUCCPLCEvents_BeforeDragShapeEventHandler BeforeDragShape;
+
+		public virtual extern event _DUCCPLCEvents_BeforeShapeDropEventHandler BeforeShapeDrop;
+
+		public virtual extern event _DUCCPLCEvents_BeforeDeleteShapeEventHandler BeforeDeleteShape;
+
+		public virtual extern event _DUCCPLCEvents_BeforeChangeLinkPortEventHandler BeforeChangeLinkPort;
+
+		public virtual extern event _DUCCPLCEvents_BeforeLinkAddedEventHandler BeforeLinkAdded;
+
+		public virtual extern event _DUCCPLCEvents_BeforeDrawLinkEventHandler BeforeDrawLink;
+
+		public virtual extern event _DUCCPLCEvents_BeforeLinkCreatedEventHandler BeforeLinkCreated;
+
+		public virtual extern event _DUCCPLCEvents_AllowEditingEventHandler AllowEditing;
+
+		public virtual extern event _DUCCPLCEvents_DocModifiedEventHandler DocModified;
+
+		public virtual extern event _DUCCPLCEvents_AfterTextEnterEventHandler AfterTextEnter;
+
+		public virtual extern event _DUCCPLCEvents_ButtonClickedEventHandler ButtonClicked;
+
+		public virtual extern event _DUCCPLCEvents_InitLinkShapeEventHandler InitLinkShape;
+
+		public virtual extern event _DUCCPLCEvents_DoShowProtDlgEventHandler DoShowProtDlg;
+
+		public virtual extern event _DUCCPLCEvents_BeforeDrawToImageEventHandler BeforeDrawToImage;
+
+		public virtual extern event _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler BeforeDoubleClickOnShape;
+
+		public virtual extern event _DUCCPLCEvents_ButtonClickDownEventEventHandler ButtonClickDownEvent;
+
+		public virtual extern event _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler RunTimeDoubleClickOnShape;
+
+		public virtual extern event _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler RunTimeRButtonClickOnShape;
+
+		public virtual extern event _DUCCPLCEvents_ProcessKeysEventHandler ProcessKeys;
+
+		public virtual extern event _DUCCPLCEvents_OnActivateCanvasEventHandler OnActivateCanvas;
+
+		public virtual extern event _DUCCPLCEvents_OnCanvasDrawEventHandler OnCanvasDraw;
+
+		public virtual extern event _DUCCPLCEvents_DoStatusChangeEventHandler DoStatusChange;
+
+		public virtual extern event _DUCCPLCEvents_DoCurrentValueChangeEventHandler DoCurrentValueChange;
+
+		public virtual extern event _DUCCPLCEvents_GenHMIDataEventHandler GenHMIData;
 	}
 }

@@ -66,7 +66,7 @@ namespace TallaVia {
         /// index, names a system colour instead of an RGB value.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2711)]
-        void SetBkColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetBkColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(2014)]
         void SetShapeID(int lID);
@@ -266,12 +266,12 @@ namespace TallaVia {
         /// <summary>
         /// Returns an OLE_COLOR in the same 0x00BBGGRR layout that the setters take.
         /// </summary>
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2063)]
         uint GetLineColor();
         
         [System.Runtime.InteropServices.DispIdAttribute(2064)]
-        void SetLineColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetLineColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         /// <summary>
         /// The null-pen state is independent of line width and colour; those values are kept while
@@ -312,12 +312,12 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2073)]
         void SetHeight(int nHeight, int pDC);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2074)]
         uint GetFontColor();
         
         [System.Runtime.InteropServices.DispIdAttribute(2075)]
-        void SetFontColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetFontColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         /// <summary>
         /// Font weight is an integer. On the common Windows scale, 400 is normal and 700 is bold.
@@ -355,7 +355,7 @@ namespace TallaVia {
         /// The getter for the background colour sits here while its setter, SetBkColor, is declared
         /// near the top with a different DispId. Both keep their own slots.
         /// </summary>
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2084)]
         uint GetBkColor();
         
@@ -377,26 +377,26 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2090)]
         void SetBrushHatch(int nHatch);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2091)]
         uint GetPatternColor();
         
         [System.Runtime.InteropServices.DispIdAttribute(2092)]
-        void SetPatternColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint cr);
+        void SetPatternColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint cr);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2093)]
         uint GetShadowColor();
         
         [System.Runtime.InteropServices.DispIdAttribute(2094)]
-        void SetShadowColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetShadowColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2095)]
         uint GetShadowPatternColor();
         
         [System.Runtime.InteropServices.DispIdAttribute(2096)]
-        void SetShadowPatternColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetShadowPatternColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         /// <summary>
         /// The shadow offsets are signed. A negative value places the shadow to the left or above
@@ -445,12 +445,12 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2108)]
         void SetShadow(bool bHas);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2109)]
         uint GetBulletedColor();
         
         [System.Runtime.InteropServices.DispIdAttribute(2110)]
-        void SetBulletedColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetBulletedColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(2111)]
         int GetBulletedType();
@@ -850,7 +850,7 @@ namespace TallaVia {
         bool PutPropDateValue(int nPropID, System.DateTime Value);
         
         [System.Runtime.InteropServices.DispIdAttribute(2212)]
-        bool PutPropColorValue(int nPropID, [System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint Value);
+        bool PutPropColorValue(int nPropID, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint Value);
         
         [System.Runtime.InteropServices.DispIdAttribute(2213)]
         bool PutPropDWordValue(int nPropID, int Value);
@@ -1406,7 +1406,7 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2429)]
         System.DateTime GetPropDateValue(int nPropID);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.InteropServices.DispIdAttribute(2430)]
         uint GetPropColorValue(int nPropID);
         
@@ -1421,7 +1421,7 @@ namespace TallaVia {
         void SetGroupLineWidth(int nWidth);
         
         [System.Runtime.InteropServices.DispIdAttribute(3601)]
-        void SetGroupLineColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetGroupLineColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(3602)]
         void SetGroupNullPen(bool bNull);
@@ -1442,13 +1442,13 @@ namespace TallaVia {
         void SetGroupHeight(int nHeight);
         
         [System.Runtime.InteropServices.DispIdAttribute(3607)]
-        void SetGroupFontColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetGroupFontColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(3608)]
         void SetGroupWeight(int nWeight);
         
         [System.Runtime.InteropServices.DispIdAttribute(3609)]
-        void SetGroupBkColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crBkColor);
+        void SetGroupBkColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crBkColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(3610)]
         void SetGroupTransparent(bool bTransparent);
@@ -1460,10 +1460,10 @@ namespace TallaVia {
         void SetGroupBrushHatch(int nHatch);
         
         [System.Runtime.InteropServices.DispIdAttribute(3613)]
-        void SetGroupPatternColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint cr);
+        void SetGroupPatternColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint cr);
         
         [System.Runtime.InteropServices.DispIdAttribute(3614)]
-        void SetGroupShadowColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        void SetGroupShadowColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.InteropServices.DispIdAttribute(3615)]
         void SetGroupShadow(bool bHas);
@@ -1523,7 +1523,7 @@ namespace TallaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2711)]
-        public virtual extern void SetBkColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetBkColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2014)]
@@ -1730,14 +1730,14 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2062)]
         public virtual extern void SetLineWidth(int nWidth);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2063)]
         public virtual extern uint GetLineColor();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2064)]
-        public virtual extern void SetLineColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetLineColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2065)]
@@ -1776,14 +1776,14 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2073)]
         public virtual extern void SetHeight(int nHeight, int pDC);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2074)]
         public virtual extern uint GetFontColor();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2075)]
-        public virtual extern void SetFontColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetFontColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2076)]
@@ -1817,7 +1817,7 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2083)]
         public virtual extern void SetStrikeout(bool bStrikeout);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2084)]
         public virtual extern uint GetBkColor();
@@ -1846,32 +1846,32 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2090)]
         public virtual extern void SetBrushHatch(int nHatch);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2091)]
         public virtual extern uint GetPatternColor();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2092)]
-        public virtual extern void SetPatternColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint cr);
+        public virtual extern void SetPatternColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint cr);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2093)]
         public virtual extern uint GetShadowColor();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2094)]
-        public virtual extern void SetShadowColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetShadowColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2095)]
         public virtual extern uint GetShadowPatternColor();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2096)]
-        public virtual extern void SetShadowPatternColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetShadowPatternColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2097)]
@@ -1921,14 +1921,14 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2108)]
         public virtual extern void SetShadow(bool bHas);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2109)]
         public virtual extern uint GetBulletedColor();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2110)]
-        public virtual extern void SetBulletedColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetBulletedColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2111)]
@@ -2344,7 +2344,7 @@ namespace TallaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2212)]
-        public virtual extern bool PutPropColorValue(int nPropID, [System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint Value);
+        public virtual extern bool PutPropColorValue(int nPropID, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint Value);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2213)]
@@ -2938,7 +2938,7 @@ namespace TallaVia {
         [System.Runtime.InteropServices.DispIdAttribute(2429)]
         public virtual extern System.DateTime GetPropDateValue(int nPropID);
         
-        [return: System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2430)]
         public virtual extern uint GetPropColorValue(int nPropID);
@@ -2956,7 +2956,7 @@ namespace TallaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3601)]
-        public virtual extern void SetGroupLineColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetGroupLineColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3602)]
@@ -2980,7 +2980,7 @@ namespace TallaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3607)]
-        public virtual extern void SetGroupFontColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetGroupFontColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3608)]
@@ -2988,7 +2988,7 @@ namespace TallaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3609)]
-        public virtual extern void SetGroupBkColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crBkColor);
+        public virtual extern void SetGroupBkColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crBkColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3610)]
@@ -3004,11 +3004,11 @@ namespace TallaVia {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3613)]
-        public virtual extern void SetGroupPatternColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint cr);
+        public virtual extern void SetGroupPatternColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint cr);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3614)]
-        public virtual extern void SetGroupShadowColor([System.Runtime.InteropServices.ComAliasAttribute("stdole.OLE_COLOR")] uint crColor);
+        public virtual extern void SetGroupShadowColor([System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint crColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(3615)]

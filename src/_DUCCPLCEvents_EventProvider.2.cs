@@ -92,6 +92,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_OnActivateCanvasEventHandler _DUCCPLCEvents_Event.OnActivateCanvas { add { add_OnActivateCanvas(value); } remove { remove_OnActivateCanvas(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -147,6 +149,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_OnCanvasDrawEventHandler _DUCCPLCEvents_Event.OnCanvasDraw { add { add_OnCanvasDraw(value); } remove { remove_OnCanvasDraw(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -204,6 +208,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_DoStatusChangeEventHandler _DUCCPLCEvents_Event.DoStatusChange { add { add_DoStatusChange(value); } remove { remove_DoStatusChange(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -259,6 +265,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoCurrentValueChangeEventHandler _DUCCPLCEvents_Event.DoCurrentValueChange { add { add_DoCurrentValueChange(value); } remove { remove_DoCurrentValueChange(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -316,6 +324,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_GenHMIDataEventHandler _DUCCPLCEvents_Event.GenHMIData { add { add_GenHMIData(value); } remove { remove_GenHMIData(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -371,6 +381,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoInitialUpdateEventHandler _DUCCPLCEvents_Event.DoInitialUpdate { add { add_DoInitialUpdate(value); } remove { remove_DoInitialUpdate(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -428,6 +440,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_DoSizeCanvasEventHandler _DUCCPLCEvents_Event.DoSizeCanvas { add { add_DoSizeCanvas(value); } remove { remove_DoSizeCanvas(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -483,6 +497,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoInitCreateShapeEventHandler _DUCCPLCEvents_Event.DoInitCreateShape { add { add_DoInitCreateShape(value); } remove { remove_DoInitCreateShape(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -540,6 +556,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_DoReadDataEventHandler _DUCCPLCEvents_Event.DoReadData { add { add_DoReadData(value); } remove { remove_DoReadData(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -595,6 +613,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoWriteDataEventHandler _DUCCPLCEvents_Event.DoWriteData { add { add_DoWriteData(value); } remove { remove_DoWriteData(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -652,6 +672,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_DoExportEventHandler _DUCCPLCEvents_Event.DoExport { add { add_DoExport(value); } remove { remove_DoExport(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -707,6 +729,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoUndoEventHandler _DUCCPLCEvents_Event.DoUndo { add { add_DoUndo(value); } remove { remove_DoUndo(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -764,6 +788,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_DoRedoEventHandler _DUCCPLCEvents_Event.DoRedo { add { add_DoRedo(value); } remove { remove_DoRedo(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -819,6 +845,8 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoCutEventHandler _DUCCPLCEvents_Event.DoCut { add { add_DoCut(value); } remove { remove_DoCut(value); } }
 
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
@@ -876,6 +904,8 @@ namespace TallaVia
 			}
 		}
 
+		event _DUCCPLCEvents_DoCopyEventHandler _DUCCPLCEvents_Event.DoCopy { add { add_DoCopy(value); } remove { remove_DoCopy(value); } }
+
 		/// <summary>
 		/// Same scheme as add_OnActivateCanvas, with one sink and cookie per handler.
 		/// </summary>
@@ -931,5 +961,7 @@ namespace TallaVia
 				}
 			}
 		}
+
+		event _DUCCPLCEvents_DoPasteEventHandler _DUCCPLCEvents_Event.DoPaste { add { add_DoPaste(value); } remove { remove_DoPaste(value); } }
 	}
 }

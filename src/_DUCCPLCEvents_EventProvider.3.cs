@@ -107,6 +107,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoDrawLinkUpRightEventHandler _DUCCPLCEvents_Event.DoDrawLinkUpRight { add { add_DoDrawLinkUpRight(value); } remove { remove_DoDrawLinkUpRight(value); } }
+
         /// <summary>
         /// DoDrawCornerLink subscription: its own helper and cookie per call, with the same lazy
         /// Init under the lock.
@@ -172,6 +174,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawCornerLinkEventHandler _DUCCPLCEvents_Event.DoDrawCornerLink { add { add_DoDrawCornerLink(value); } remove { remove_DoDrawCornerLink(value); } }
 
         /// <summary>
         /// DoDrawBezierLink subscription: one helper and one cookie per call; only
@@ -239,6 +243,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoDrawBezierLinkEventHandler _DUCCPLCEvents_Event.DoDrawBezierLink { add { add_DoDrawBezierLink(value); } remove { remove_DoDrawBezierLink(value); } }
+
         /// <summary>
         /// DoRotate subscription: Init runs only while the connection point is null, then the new
         /// helper is advised and listed.
@@ -304,6 +310,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoRotateEventHandler _DUCCPLCEvents_Event.DoRotate { add { add_DoRotate(value); } remove { remove_DoRotate(value); } }
 
         /// <summary>
         /// RotateAngle subscription: its own helper and cookie per call, set up under the lock like
@@ -371,6 +379,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_RotateAngleEventHandler _DUCCPLCEvents_Event.RotateAngle { add { add_RotateAngle(value); } remove { remove_RotateAngle(value); } }
+
         /// <summary>
         /// DoCmdAutoPan subscription: only m_DoCmdAutoPanDelegate is set, so remove calls for other
         /// events skip this helper.
@@ -436,6 +446,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoCmdAutoPanEventHandler _DUCCPLCEvents_Event.DoCmdAutoPan { add { add_DoCmdAutoPan(value); } remove { remove_DoCmdAutoPan(value); } }
 
         /// <summary>
         /// DoEditSpot subscription: each call advises a separate sink, so the control delivers the
@@ -503,6 +515,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoEditSpotEventHandler _DUCCPLCEvents_Event.DoEditSpot { add { add_DoEditSpot(value); } remove { remove_DoEditSpot(value); } }
+
         /// <summary>
         /// SetModifiedFlag subscription: one helper and one cookie per call; Init runs first if a
         /// teardown left the connection point null.
@@ -568,6 +582,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_SetModifiedFlagEventHandler _DUCCPLCEvents_Event.SetModifiedFlag { add { add_SetModifiedFlag(value); } remove { remove_SetModifiedFlag(value); } }
 
         /// <summary>
         /// DoHitTest subscription. It is kept apart from DoHitTestPort: each has its own delegate
@@ -635,6 +651,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoHitTestEventHandler _DUCCPLCEvents_Event.DoHitTest { add { add_DoHitTest(value); } remove { remove_DoHitTest(value); } }
+
         /// <summary>
         /// DoHitTestPort subscription: its own helper and cookie per call, added under the lock.
         /// </summary>
@@ -700,6 +718,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoHitTestPortEventHandler _DUCCPLCEvents_Event.DoHitTestPort { add { add_DoHitTestPort(value); } remove { remove_DoHitTestPort(value); } }
+
         /// <summary>
         /// DoOnPrepareDC subscription: only m_DoOnPrepareDCDelegate is set on the new helper.
         /// </summary>
@@ -764,6 +784,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoOnPrepareDCEventHandler _DUCCPLCEvents_Event.DoOnPrepareDC { add { add_DoOnPrepareDC(value); } remove { remove_DoOnPrepareDC(value); } }
 
         /// <summary>
         /// DoLButtonDown subscription: one advised sink per call, listed only after Advise returns
@@ -831,6 +853,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoLButtonDownEventHandler _DUCCPLCEvents_Event.DoLButtonDown { add { add_DoLButtonDown(value); } remove { remove_DoLButtonDown(value); } }
+
         /// <summary>
         /// DoLButtonUp subscription: separate helper and cookie, with the same lazy Init under the
         /// lock.
@@ -897,6 +921,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoLButtonUpEventHandler _DUCCPLCEvents_Event.DoLButtonUp { add { add_DoLButtonUp(value); } remove { remove_DoLButtonUp(value); } }
+
         /// <summary>
         /// DoLButtonDblClk subscription: only m_DoLButtonDblClkDelegate is set on the helper.
         /// </summary>
@@ -960,6 +986,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoLButtonDblClkEventHandler _DUCCPLCEvents_Event.DoLButtonDblClk { add { add_DoLButtonDblClk(value); } remove { remove_DoLButtonDblClk(value); } }
 
         /// <summary>
         /// DoMouseMove subscription: each call adds its own sink, so one handler added twice runs
@@ -1027,6 +1055,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoMouseMoveEventHandler _DUCCPLCEvents_Event.DoMouseMove { add { add_DoMouseMove(value); } remove { remove_DoMouseMove(value); } }
+
         /// <summary>
         /// DoRButtonDblClk subscription: separate helper and cookie under the lock; Init runs only
         /// while the connection point is null.
@@ -1092,5 +1122,7 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoRButtonDblClkEventHandler _DUCCPLCEvents_Event.DoRButtonDblClk { add { add_DoRButtonDblClk(value); } remove { remove_DoRButtonDblClk(value); } }
     }
 }

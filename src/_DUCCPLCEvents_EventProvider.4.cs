@@ -124,6 +124,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoRButtonDownEventHandler _DUCCPLCEvents_Event.DoRButtonDown { add { add_DoRButtonDown(value); } remove { remove_DoRButtonDown(value); } }
         
         /// <summary>
         /// Same pattern as the right-button-down subscription, with the handler stored in the
@@ -211,6 +213,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoRButtonUpEventHandler _DUCCPLCEvents_Event.DoRButtonUp { add { add_DoRButtonUp(value); } remove { remove_DoRButtonUp(value); } }
         
         /// <summary>
         /// Subscribes a resize handler on its own connection. Each call adds one more registration.
@@ -297,6 +301,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoSizeEventHandler _DUCCPLCEvents_Event.DoSize { add { add_DoSize(value); } remove { remove_DoSize(value); } }
         
         /// <summary>
         /// Subscribes a context menu handler on its own connection. Each call adds one more
@@ -384,6 +390,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoContextMenuEventHandler _DUCCPLCEvents_Event.DoContextMenu { add { add_DoContextMenu(value); } remove { remove_DoContextMenu(value); } }
         
         /// <summary>
         /// Subscribes a table drawing handler on its own connection. Each call adds one more
@@ -471,6 +479,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoDrawTableEventHandler _DUCCPLCEvents_Event.DoDrawTable { add { add_DoDrawTable(value); } remove { remove_DoDrawTable(value); } }
         
         /// <summary>
         /// Subscribes a background context click handler on its own connection. Each call adds one
@@ -558,6 +568,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_OnContextClickBackgroundEventHandler _DUCCPLCEvents_Event.OnContextClickBackground { add { add_OnContextClickBackground(value); } remove { remove_OnContextClickBackground(value); } }
         
         /// <summary>
         /// Subscribes a link context click handler on its own connection. Each call adds one more
@@ -645,6 +657,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_OnContextClickLinkEventHandler _DUCCPLCEvents_Event.OnContextClickLink { add { add_OnContextClickLink(value); } remove { remove_OnContextClickLink(value); } }
         
         /// <summary>
         /// Subscribes a shape context click handler on its own connection. Each call adds one more
@@ -732,6 +746,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_OnContextClickShapeEventHandler _DUCCPLCEvents_Event.OnContextClickShape { add { add_OnContextClickShape(value); } remove { remove_OnContextClickShape(value); } }
         
         /// <summary>
         /// Subscribes a label setup handler on its own connection. Each call adds one more
@@ -819,6 +835,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoInitShowLabelEventHandler _DUCCPLCEvents_Event.DoInitShowLabel { add { add_DoInitShowLabel(value); } remove { remove_DoInitShowLabel(value); } }
         
         /// <summary>
         /// Subscribes a shape double-click handler on its own connection. Each call adds one more
@@ -906,6 +924,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DoubleClickOnShapeEventHandler _DUCCPLCEvents_Event.DoubleClickOnShape { add { add_DoubleClickOnShape(value); } remove { remove_DoubleClickOnShape(value); } }
         
         /// <summary>
         /// Subscribes a shape click handler on its own connection. Each call adds one more
@@ -993,6 +1013,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_OnClickOnShapeEventHandler _DUCCPLCEvents_Event.OnClickOnShape { add { add_OnClickOnShape(value); } remove { remove_OnClickOnShape(value); } }
         
         /// <summary>
         /// Only stores the container. No connection to the control is made until the first handler
@@ -1012,6 +1034,42 @@ namespace TallaVia
             // Runs after the cleanup call above, so the runtime does not finalize this object
             // again later.
             System.GC.SuppressFinalize(this);
+        }
+        
+        /// <summary>
+        /// Unadvises every sink that is still advised and releases the connection point. It runs
+        /// on disposal, so whatever the control throws here is swallowed.
+        /// </summary>
+        public void Finalize()
+        {
+            int intIndex;
+            int intCount;
+            _DUCCPLCEvents_SinkHelper eventSinkHelper;
+            bool bLock = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref bLock);
+                if ((m_ConnectionPoint != null))
+                {
+                    intCount = m_aEventSinkHelpers.Count;
+                    for (intIndex = 0; (intIndex < intCount); intIndex = (intIndex + 1))
+                    {
+                        eventSinkHelper = ((_DUCCPLCEvents_SinkHelper)(m_aEventSinkHelpers[intIndex]));
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (bLock)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
     }
 }

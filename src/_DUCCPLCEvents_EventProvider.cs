@@ -102,6 +102,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_BeforeLinkCreatedEventHandler _DUCCPLCEvents_Event.BeforeLinkCreated { add { add_BeforeLinkCreated(value); } remove { remove_BeforeLinkCreated(value); } }
+
         // Method for adding a delegate.
 
         public void add_AllowEditing(_DUCCPLCEvents_AllowEditingEventHandler eventDelegate)
@@ -165,6 +167,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_AllowEditingEventHandler _DUCCPLCEvents_Event.AllowEditing { add { add_AllowEditing(value); } remove { remove_AllowEditing(value); } }
+
         // Method for removing a delegate.
 
         public void remove_BeforeChangeLinkPort(_DUCCPLCEvents_BeforeChangeLinkPortEventHandler eventDelegate)
@@ -202,6 +206,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_BeforeChangeLinkPortEventHandler _DUCCPLCEvents_Event.BeforeChangeLinkPort { add { add_BeforeChangeLinkPort(value); } remove { remove_BeforeChangeLinkPort(value); } }
 
         // Method for adding a delegate.
 
@@ -264,6 +270,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_BeforeLinkAddedEventHandler _DUCCPLCEvents_Event.BeforeLinkAdded { add { add_BeforeLinkAdded(value); } remove { remove_BeforeLinkAdded(value); } }
+
         // Method for adding a delegate.
 
         public void add_BeforeDrawLink(_DUCCPLCEvents_BeforeDrawLinkEventHandler eventDelegate)
@@ -325,6 +333,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_BeforeDrawLinkEventHandler _DUCCPLCEvents_Event.BeforeDrawLink { add { add_BeforeDrawLink(value); } remove { remove_BeforeDrawLink(value); } }
+
         // Method for adding a delegate.
 
         public void add_BeforeDoubleClickOnShape(_DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler eventDelegate)
@@ -383,6 +393,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler _DUCCPLCEvents_Event.BeforeDoubleClickOnShape { add { add_BeforeDoubleClickOnShape(value); } remove { remove_BeforeDoubleClickOnShape(value); } }
 
         // Method for adding a delegate.
 
@@ -445,6 +457,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_BeforeDrawToImageEventHandler _DUCCPLCEvents_Event.BeforeDrawToImage { add { add_BeforeDrawToImage(value); } remove { remove_BeforeDrawToImage(value); } }
+
         // Method for adding a delegate.
 
         public void add_ButtonClickDownEvent(_DUCCPLCEvents_ButtonClickDownEventEventHandler eventDelegate)
@@ -505,6 +519,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_ButtonClickDownEventEventHandler _DUCCPLCEvents_Event.ButtonClickDownEvent { add { add_ButtonClickDownEvent(value); } remove { remove_ButtonClickDownEvent(value); } }
+
         // Method for adding a delegate.
 
         public void add_RunTimeDoubleClickOnShape(_DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler eventDelegate)
@@ -563,6 +579,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler _DUCCPLCEvents_Event.RunTimeDoubleClickOnShape { add { add_RunTimeDoubleClickOnShape(value); } remove { remove_RunTimeDoubleClickOnShape(value); } }
 
         // Method for adding a delegate.
 
@@ -624,6 +642,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_InitLinkShapeEventHandler _DUCCPLCEvents_Event.InitLinkShape { add { add_InitLinkShape(value); } remove { remove_InitLinkShape(value); } }
+
         // Method for adding a delegate.
 
         public void add_ButtonClicked(_DUCCPLCEvents_ButtonClickedEventHandler eventDelegate)
@@ -683,6 +703,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_ButtonClickedEventHandler _DUCCPLCEvents_Event.ButtonClicked { add { add_ButtonClicked(value); } remove { remove_ButtonClicked(value); } }
 
         // Method for adding a delegate.
 
@@ -744,6 +766,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_AfterTextEnterEventHandler _DUCCPLCEvents_Event.AfterTextEnter { add { add_AfterTextEnter(value); } remove { remove_AfterTextEnter(value); } }
+
         // Method for adding a delegate.
 
         public void add_DocModified(_DUCCPLCEvents_DocModifiedEventHandler eventDelegate)
@@ -802,6 +826,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_DocModifiedEventHandler _DUCCPLCEvents_Event.DocModified { add { add_DocModified(value); } remove { remove_DocModified(value); } }
 
         // Method for adding a delegate.
 
@@ -863,6 +889,8 @@ namespace TallaVia
             }
         }
 
+        event _DUCCPLCEvents_DoShowProtDlgEventHandler _DUCCPLCEvents_Event.DoShowProtDlg { add { add_DoShowProtDlg(value); } remove { remove_DoShowProtDlg(value); } }
+
         // Method for adding a delegate.
 
         public void add_RunTimeRButtonClickOnShape(_DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler eventDelegate)
@@ -922,6 +950,8 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler _DUCCPLCEvents_Event.RunTimeRButtonClickOnShape { add { add_RunTimeRButtonClickOnShape(value); } remove { remove_RunTimeRButtonClickOnShape(value); } }
 
         // Method for adding a delegate.
 
@@ -983,5 +1013,7 @@ namespace TallaVia
                 }
             }
         }
+
+        event _DUCCPLCEvents_ProcessKeysEventHandler _DUCCPLCEvents_Event.ProcessKeys { add { add_ProcessKeys(value); } remove { remove_ProcessKeys(value); } }
     }
 }
