@@ -10,7 +10,7 @@ namespace TallaVia
     /// without effect, but changing a DispId or the Guid breaks the binding to the native
     /// component.
     /// </summary>
-    [ComImport, TypeLibType((short) 4096), Guid("E9813933-6483-4AE3-85EA-E65FE091D8F1"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("E9813933-6483-4AE3-85EA-E65FE091D8F1"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IXDEFormShape
     {
         /// <summary>

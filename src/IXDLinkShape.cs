@@ -13,8 +13,8 @@ namespace TallaVia
     /// </summary>
     [Guid("0475FFEC-03A4-11E1-962F-00FF8A2F9C5B")]
     [ComImport()]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IXDLinkShape
     {
         

@@ -10,7 +10,7 @@ namespace TallaVia
     /// silently calls a different member or fails at runtime; reordering members here changes
     /// nothing.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000), Guid("3D85DAF1-3EB0-4692-A1EC-2882BAC113C3")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3D85DAF1-3EB0-4692-A1EC-2882BAC113C3")]
     public interface IXDPortShape
     {
         /// <summary>

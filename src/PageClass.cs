@@ -10,7 +10,7 @@ namespace TallaVia
     /// or Page. The declaration order and signatures must stay in step with those interfaces; a
     /// reordered or retyped member calls the wrong native slot or fails to marshal.
     /// </summary>
-    [Guid("A04D5C02-04F4-11E1-962F-00FF8A2F9C5B"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComConversionLoss, ComImport]
+    [Guid("A04D5C02-04F4-11E1-962F-00FF8A2F9C5B"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComConversionLoss, ComImport]
     public class PageClass : IXDPage, Page
     {
         /// <summary>

@@ -6,12 +6,12 @@ namespace TallaVia
 
     /// <summary>
     /// ComImport with this Guid makes `new TXDPortsShapeClass()` create the COM object by its class
-    /// id, so the server must be registered or construction throws a COMException. ClassInterface 0
-    /// is ClassInterfaceType.None, so no class interface is generated and callers reach members
-    /// through IXDPortsShape or TXDPortsShape. TypeLibType 2 marks the coclass as creatable. The
+    /// id, so the server must be registered or construction throws a COMException.
+    /// ClassInterfaceType.None means no class interface is generated and callers reach members
+    /// through IXDPortsShape or TXDPortsShape. FCanCreate marks the coclass as creatable. The
     /// Guid has to stay exactly as the server registers it.
     /// </summary>
-    [ClassInterface((short) 0), Guid("975AE544-4ED1-4B3E-95F5-B3A2378C1596"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("975AE544-4ED1-4B3E-95F5-B3A2378C1596"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TXDPortsShapeClass : IXDPortsShape, TXDPortsShape
     {
         /// <summary>

@@ -7,10 +7,10 @@ namespace TallaVia {
     /// vtable slot. Reordering members here changes nothing at run time. Changing a DispId makes
     /// the call reach a different server method or fail.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.Guid("2E941D7E-D41B-430B-9EA9-47853BFF79B0")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DUCCPLC {
         
         /// <summary>
