@@ -9,37 +9,19 @@ namespace TallaVia
 	internal sealed partial class _DUCCPLCEvents_EventProvider : _DUCCPLCEvents_Event, IDisposable
 	{
 		/// <summary>
-		/// Looks up the control's event connection point by the interface ID held in the byte array
-		/// and starts a new, empty list of sinks. It runs lazily from the first add, and again from
+		/// Looks up the control's event connection point by _DUCCPLCEvents' interface ID and starts
+		/// a new, empty list of sinks. It runs lazily from the first add, and again from
 		/// any add that follows a full release. m_ConnectionPointContainer must already be set,
 		/// because this method calls it directly.
 		/// </summary>
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid guid = new Guid(new byte[]
-			{
-				180,
-				196,
-				158,
-				109,
-				74,
-				251,
-				200,
-				69,
-				140,
-				162,
-				209,
-				231,
-				76,
-				236,
-				215,
-				66
-			});
+			Guid guid = typeof(_DUCCPLCEvents).GUID;
 			// FindConnectionPoint returns the point through an out parameter. The lines below keep
 			// it for every later Advise and Unadvise call until the last sink is removed.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			// Each call makes a new list. Any earlier list was already dropped when the connection
 			// point was released, so no sinks are lost here.
 			this.m_aEventSinkHelpers = new ArrayList();
