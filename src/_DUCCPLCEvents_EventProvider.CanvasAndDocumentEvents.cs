@@ -60,7 +60,7 @@ namespace TallaVia
 							_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
 							// Helpers created for other events have a null field here and are
 							// skipped.
-							if (sinkHelper.m_OnActivateCanvasDelegate != null ? sinkHelper.m_OnActivateCanvasDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_OnActivateCanvasDelegate != null ? sinkHelper.m_OnActivateCanvasDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								// Stops the native control from calling this sink; the cookie
@@ -129,7 +129,7 @@ namespace TallaVia
 						do
 						{
 							_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_OnCanvasDrawDelegate != null ? sinkHelper.m_OnCanvasDrawDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_OnCanvasDrawDelegate != null ? sinkHelper.m_OnCanvasDrawDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -187,7 +187,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoStatusChangeDelegate != null ? sinkHelper.m_DoStatusChangeDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoStatusChangeDelegate != null ? sinkHelper.m_DoStatusChangeDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -245,7 +245,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoCurrentValueChangeDelegate != null ? sinkHelper.m_DoCurrentValueChangeDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoCurrentValueChangeDelegate != null ? sinkHelper.m_DoCurrentValueChangeDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -303,7 +303,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_GenHMIDataDelegate != null ? sinkHelper.m_GenHMIDataDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_GenHMIDataDelegate != null ? sinkHelper.m_GenHMIDataDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -361,7 +361,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoInitialUpdateDelegate != null ? sinkHelper.m_DoInitialUpdateDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoInitialUpdateDelegate != null ? sinkHelper.m_DoInitialUpdateDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -419,7 +419,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoSizeCanvasDelegate != null ? sinkHelper.m_DoSizeCanvasDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoSizeCanvasDelegate != null ? sinkHelper.m_DoSizeCanvasDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -477,7 +477,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoInitCreateShapeDelegate != null ? sinkHelper.m_DoInitCreateShapeDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoInitCreateShapeDelegate != null ? sinkHelper.m_DoInitCreateShapeDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -535,7 +535,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoReadDataDelegate != null ? sinkHelper.m_DoReadDataDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoReadDataDelegate != null ? sinkHelper.m_DoReadDataDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -593,7 +593,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoWriteDataDelegate != null ? sinkHelper.m_DoWriteDataDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoWriteDataDelegate != null ? sinkHelper.m_DoWriteDataDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -651,7 +651,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoExportDelegate != null ? sinkHelper.m_DoExportDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoExportDelegate != null ? sinkHelper.m_DoExportDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -709,7 +709,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoUndoDelegate != null ? sinkHelper.m_DoUndoDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoUndoDelegate != null ? sinkHelper.m_DoUndoDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -767,7 +767,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoRedoDelegate != null ? sinkHelper.m_DoRedoDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoRedoDelegate != null ? sinkHelper.m_DoRedoDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -825,7 +825,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoCutDelegate != null ? sinkHelper.m_DoCutDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoCutDelegate != null ? sinkHelper.m_DoCutDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -883,7 +883,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoCopyDelegate != null ? sinkHelper.m_DoCopyDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoCopyDelegate != null ? sinkHelper.m_DoCopyDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -941,7 +941,7 @@ namespace TallaVia
 						do
 						{
 							var sinkHelper = (_DUCCPLCEvents_SinkHelper) m_aEventSinkHelpers[index];
-							if (sinkHelper.m_DoPasteDelegate != null ? sinkHelper.m_DoPasteDelegate.Equals((object) value) : false)
+							if (sinkHelper.m_DoPasteDelegate != null ? sinkHelper.m_DoPasteDelegate.Equals(value) : false)
 							{
 								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
