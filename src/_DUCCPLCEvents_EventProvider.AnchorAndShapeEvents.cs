@@ -11,7 +11,7 @@ namespace TallaVia
 		/// steps. It opens the connection on first use, advises a fresh sink helper, and keeps that
 		/// helper in m_aEventSinkHelpers so the matching remove method can find it by delegate.
 		/// </summary>
-		public void add_AfterMoveSecondAnchor(_DUCCPLCEvents_AfterMoveSecondAnchorEventHandler a)
+		public void add_AfterMoveSecondAnchor(_DUCCPLCEvents_AfterMoveSecondAnchorEventHandler handler)
 		{
 			// lockTaken tells the finally block whether Monitor.Enter really acquired the lock, so
 			// Exit is never called for a lock this thread does not hold.
@@ -32,20 +32,20 @@ namespace TallaVia
 				// Each subscription gets its own helper and its own advise, even for a delegate
 				// that is already subscribed. Adding one handler twice gives two helpers and two
 				// cookies, and each remove takes out only one of them.
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
 				// Advise runs before the helper is stored. If it throws, the helper never reaches
 				// the list, and the finally block still releases the lock.
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// The cookie stays on the helper because Unadvise in the remove method needs
 				// exactly this value to cancel this advise and no other.
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
+				sinkHelper.m_dwCookie = pdwCookie;
 				// Only this event's field is set, and the helper's other delegate fields stay
 				// null. That is how the remove methods tell apart helpers for different events.
-				_DUCCPLCEvents_SinkHelper2.m_AfterMoveSecondAnchorDelegate = a;
+				sinkHelper.m_AfterMoveSecondAnchorDelegate = handler;
 				// This relies on m_aEventSinkHelpers already existing, which Init must provide
 				// whenever it opens the connection.
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -61,7 +61,7 @@ namespace TallaVia
 		/// follows these steps. Removing a handler that was never added, or removing after the
 		/// connection was released, changes nothing.
 		/// </summary>
-		public void remove_AfterMoveSecondAnchor(_DUCCPLCEvents_AfterMoveSecondAnchorEventHandler a)
+		public void remove_AfterMoveSecondAnchor(_DUCCPLCEvents_AfterMoveSecondAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -75,23 +75,23 @@ namespace TallaVia
 				// count is read before RemoveAt and counts helpers for all events, not just this
 				// one. The loop may keep using it because it returns as soon as it removes one.
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				// An empty list returns without touching the connection.
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
 						// The null check skips helpers that belong to other events. Equals
 						// compares delegates by target and method, so a new delegate built from
 						// the same method on the same object still matches. Only the first match
 						// is removed, which is the oldest subscription.
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveSecondAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveSecondAnchorDelegate.Equals(a))
+						if (sinkHelper.m_AfterMoveSecondAnchorDelegate != null && sinkHelper.m_AfterMoveSecondAnchorDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
+							m_aEventSinkHelpers.RemoveAt(index);
 							// The cookie saved at add time makes Unadvise cancel only this
 							// helper's advise.
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// count <= 1 means the helper just removed was the last one for any
 							// event, so the whole connection is released. While any event still
 							// has a subscriber the connection stays open. For example, with three
@@ -110,8 +110,8 @@ namespace TallaVia
 						}
 						// Reaching count with no match leaves the list and the connection
 						// unchanged.
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -133,7 +133,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterMoveThirdAnchorDelegate.
 		/// </summary>
-		public void add_AfterMoveThirdAnchor(_DUCCPLCEvents_AfterMoveThirdAnchorEventHandler a)
+		public void add_AfterMoveThirdAnchor(_DUCCPLCEvents_AfterMoveThirdAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -143,12 +143,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterMoveThirdAnchorDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterMoveThirdAnchorDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -162,7 +162,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterMoveThirdAnchorDelegate.
 		/// </summary>
-		public void remove_AfterMoveThirdAnchor(_DUCCPLCEvents_AfterMoveThirdAnchorEventHandler a)
+		public void remove_AfterMoveThirdAnchor(_DUCCPLCEvents_AfterMoveThirdAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -173,16 +173,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveThirdAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveThirdAnchorDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterMoveThirdAnchorDelegate != null && sinkHelper.m_AfterMoveThirdAnchorDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -191,8 +191,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -214,7 +214,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterMoveFourAnchorDelegate.
 		/// </summary>
-		public void add_AfterMoveFourAnchor(_DUCCPLCEvents_AfterMoveFourAnchorEventHandler a)
+		public void add_AfterMoveFourAnchor(_DUCCPLCEvents_AfterMoveFourAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -224,12 +224,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterMoveFourAnchorDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterMoveFourAnchorDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -243,7 +243,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterMoveFourAnchorDelegate.
 		/// </summary>
-		public void remove_AfterMoveFourAnchor(_DUCCPLCEvents_AfterMoveFourAnchorEventHandler a)
+		public void remove_AfterMoveFourAnchor(_DUCCPLCEvents_AfterMoveFourAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -254,16 +254,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveFourAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveFourAnchorDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterMoveFourAnchorDelegate != null && sinkHelper.m_AfterMoveFourAnchorDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -272,8 +272,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -295,7 +295,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterMoveFiveAnchorDelegate.
 		/// </summary>
-		public void add_AfterMoveFiveAnchor(_DUCCPLCEvents_AfterMoveFiveAnchorEventHandler a)
+		public void add_AfterMoveFiveAnchor(_DUCCPLCEvents_AfterMoveFiveAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -305,12 +305,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterMoveFiveAnchorDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterMoveFiveAnchorDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -324,7 +324,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterMoveFiveAnchorDelegate.
 		/// </summary>
-		public void remove_AfterMoveFiveAnchor(_DUCCPLCEvents_AfterMoveFiveAnchorEventHandler a)
+		public void remove_AfterMoveFiveAnchor(_DUCCPLCEvents_AfterMoveFiveAnchorEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -335,16 +335,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterMoveFiveAnchorDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterMoveFiveAnchorDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterMoveFiveAnchorDelegate != null && sinkHelper.m_AfterMoveFiveAnchorDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -353,8 +353,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -375,7 +375,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_AfterAddPointDelegate.
 		/// </summary>
-		public void add_AfterAddPoint(_DUCCPLCEvents_AfterAddPointEventHandler a)
+		public void add_AfterAddPoint(_DUCCPLCEvents_AfterAddPointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -385,12 +385,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterAddPointDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterAddPointDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -404,7 +404,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterAddPointDelegate.
 		/// </summary>
-		public void remove_AfterAddPoint(_DUCCPLCEvents_AfterAddPointEventHandler a)
+		public void remove_AfterAddPoint(_DUCCPLCEvents_AfterAddPointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -415,16 +415,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterAddPointDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterAddPointDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterAddPointDelegate != null && sinkHelper.m_AfterAddPointDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -433,8 +433,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -456,7 +456,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterDeletePointDelegate.
 		/// </summary>
-		public void add_AfterDeletePoint(_DUCCPLCEvents_AfterDeletePointEventHandler a)
+		public void add_AfterDeletePoint(_DUCCPLCEvents_AfterDeletePointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -466,12 +466,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterDeletePointDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterDeletePointDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -485,7 +485,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterDeletePointDelegate.
 		/// </summary>
-		public void remove_AfterDeletePoint(_DUCCPLCEvents_AfterDeletePointEventHandler a)
+		public void remove_AfterDeletePoint(_DUCCPLCEvents_AfterDeletePointEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -496,16 +496,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterDeletePointDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterDeletePointDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterDeletePointDelegate != null && sinkHelper.m_AfterDeletePointDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -514,8 +514,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -537,7 +537,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterRemoveShapeDelegate.
 		/// </summary>
-		public void add_AfterRemoveShape(_DUCCPLCEvents_AfterRemoveShapeEventHandler a)
+		public void add_AfterRemoveShape(_DUCCPLCEvents_AfterRemoveShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -547,12 +547,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterRemoveShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterRemoveShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -566,7 +566,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterRemoveShapeDelegate.
 		/// </summary>
-		public void remove_AfterRemoveShape(_DUCCPLCEvents_AfterRemoveShapeEventHandler a)
+		public void remove_AfterRemoveShape(_DUCCPLCEvents_AfterRemoveShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -577,16 +577,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterRemoveShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterRemoveShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterRemoveShapeDelegate != null && sinkHelper.m_AfterRemoveShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -595,8 +595,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -618,7 +618,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterResizeShapeDelegate.
 		/// </summary>
-		public void add_AfterResizeShape(_DUCCPLCEvents_AfterResizeShapeEventHandler a)
+		public void add_AfterResizeShape(_DUCCPLCEvents_AfterResizeShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -628,12 +628,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterResizeShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterResizeShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -647,7 +647,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterResizeShapeDelegate.
 		/// </summary>
-		public void remove_AfterResizeShape(_DUCCPLCEvents_AfterResizeShapeEventHandler a)
+		public void remove_AfterResizeShape(_DUCCPLCEvents_AfterResizeShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -658,16 +658,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterResizeShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterResizeShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterResizeShapeDelegate != null && sinkHelper.m_AfterResizeShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -676,8 +676,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -699,7 +699,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_AfterRotateShapeDelegate.
 		/// </summary>
-		public void add_AfterRotateShape(_DUCCPLCEvents_AfterRotateShapeEventHandler a)
+		public void add_AfterRotateShape(_DUCCPLCEvents_AfterRotateShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -709,12 +709,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterRotateShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterRotateShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -728,7 +728,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterRotateShapeDelegate.
 		/// </summary>
-		public void remove_AfterRotateShape(_DUCCPLCEvents_AfterRotateShapeEventHandler a)
+		public void remove_AfterRotateShape(_DUCCPLCEvents_AfterRotateShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -739,16 +739,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterRotateShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterRotateShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterRotateShapeDelegate != null && sinkHelper.m_AfterRotateShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -757,8 +757,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -779,7 +779,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_AfterAddShapeDelegate.
 		/// </summary>
-		public void add_AfterAddShape(_DUCCPLCEvents_AfterAddShapeEventHandler a)
+		public void add_AfterAddShape(_DUCCPLCEvents_AfterAddShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -789,12 +789,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_AfterAddShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterAddShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -808,7 +808,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_AfterAddShapeDelegate.
 		/// </summary>
-		public void remove_AfterAddShape(_DUCCPLCEvents_AfterAddShapeEventHandler a)
+		public void remove_AfterAddShape(_DUCCPLCEvents_AfterAddShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -819,16 +819,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_AfterAddShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_AfterAddShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_AfterAddShapeDelegate != null && sinkHelper.m_AfterAddShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -837,8 +837,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -860,7 +860,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_BeforeRemoveShapeDelegate.
 		/// </summary>
-		public void add_BeforeRemoveShape(_DUCCPLCEvents_BeforeRemoveShapeEventHandler a)
+		public void add_BeforeRemoveShape(_DUCCPLCEvents_BeforeRemoveShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -870,12 +870,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_BeforeRemoveShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeRemoveShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -889,7 +889,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeRemoveShapeDelegate.
 		/// </summary>
-		public void remove_BeforeRemoveShape(_DUCCPLCEvents_BeforeRemoveShapeEventHandler a)
+		public void remove_BeforeRemoveShape(_DUCCPLCEvents_BeforeRemoveShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -900,16 +900,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_BeforeRemoveShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeRemoveShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_BeforeRemoveShapeDelegate != null && sinkHelper.m_BeforeRemoveShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -918,8 +918,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -940,7 +940,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in m_ActionDoneDelegate.
 		/// </summary>
-		public void add_ActionDone(_DUCCPLCEvents_ActionDoneEventHandler a)
+		public void add_ActionDone(_DUCCPLCEvents_ActionDoneEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -950,12 +950,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_ActionDoneDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ActionDoneDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -969,7 +969,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_ActionDoneDelegate.
 		/// </summary>
-		public void remove_ActionDone(_DUCCPLCEvents_ActionDoneEventHandler a)
+		public void remove_ActionDone(_DUCCPLCEvents_ActionDoneEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -980,16 +980,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_ActionDoneDelegate != null && _DUCCPLCEvents_SinkHelper2.m_ActionDoneDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_ActionDoneDelegate != null && sinkHelper.m_ActionDoneDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -998,8 +998,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -1021,7 +1021,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_BeforeDragShapeDelegate.
 		/// </summary>
-		public void add_BeforeDragShape(_DUCCPLCEvents_BeforeDragShapeEventHandler a)
+		public void add_BeforeDragShape(_DUCCPLCEvents_BeforeDragShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1031,12 +1031,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_BeforeDragShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeDragShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1050,7 +1050,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeDragShapeDelegate.
 		/// </summary>
-		public void remove_BeforeDragShape(_DUCCPLCEvents_BeforeDragShapeEventHandler a)
+		public void remove_BeforeDragShape(_DUCCPLCEvents_BeforeDragShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1061,16 +1061,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_BeforeDragShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeDragShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_BeforeDragShapeDelegate != null && sinkHelper.m_BeforeDragShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1079,8 +1079,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -1102,7 +1102,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_BeforeShapeDropDelegate.
 		/// </summary>
-		public void add_BeforeShapeDrop(_DUCCPLCEvents_BeforeShapeDropEventHandler a)
+		public void add_BeforeShapeDrop(_DUCCPLCEvents_BeforeShapeDropEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1112,12 +1112,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_BeforeShapeDropDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeShapeDropDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1131,7 +1131,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeShapeDropDelegate.
 		/// </summary>
-		public void remove_BeforeShapeDrop(_DUCCPLCEvents_BeforeShapeDropEventHandler a)
+		public void remove_BeforeShapeDrop(_DUCCPLCEvents_BeforeShapeDropEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1142,16 +1142,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_BeforeShapeDropDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeShapeDropDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_BeforeShapeDropDelegate != null && sinkHelper.m_BeforeShapeDropDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1160,8 +1160,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -1183,7 +1183,7 @@ namespace TallaVia
 		/// Same steps as add_AfterMoveSecondAnchor, storing the handler in
 		/// m_BeforeDeleteShapeDelegate.
 		/// </summary>
-		public void add_BeforeDeleteShape(_DUCCPLCEvents_BeforeDeleteShapeEventHandler a)
+		public void add_BeforeDeleteShape(_DUCCPLCEvents_BeforeDeleteShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1193,12 +1193,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_BeforeDeleteShapeDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeDeleteShapeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -1212,7 +1212,7 @@ namespace TallaVia
 		/// <summary>
 		/// Same steps as remove_AfterMoveSecondAnchor, matching on m_BeforeDeleteShapeDelegate.
 		/// </summary>
-		public void remove_BeforeDeleteShape(_DUCCPLCEvents_BeforeDeleteShapeEventHandler a)
+		public void remove_BeforeDeleteShape(_DUCCPLCEvents_BeforeDeleteShapeEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1223,16 +1223,16 @@ namespace TallaVia
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (_DUCCPLCEvents_SinkHelper2.m_BeforeDeleteShapeDelegate != null && _DUCCPLCEvents_SinkHelper2.m_BeforeDeleteShapeDelegate.Equals(a))
+						_DUCCPLCEvents_SinkHelper sinkHelper = (_DUCCPLCEvents_SinkHelper)m_aEventSinkHelpers[index];
+						if (sinkHelper.m_BeforeDeleteShapeDelegate != null && sinkHelper.m_BeforeDeleteShapeDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
-							m_ConnectionPoint.Unadvise(_DUCCPLCEvents_SinkHelper2.m_dwCookie);
+							m_aEventSinkHelpers.RemoveAt(index);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1241,8 +1241,8 @@ namespace TallaVia
 							}
 							return;
 						}
-						num++;
-						if (num >= count)
+						index++;
+						if (index >= count)
 						{
 							return;
 						}
@@ -1265,7 +1265,7 @@ namespace TallaVia
 		/// m_BeforeChangeLinkPortDelegate. Its helper counts toward the shared total, so it keeps
 		/// the connection open for every other event too.
 		/// </summary>
-		public void add_BeforeChangeLinkPort(_DUCCPLCEvents_BeforeChangeLinkPortEventHandler a)
+		public void add_BeforeChangeLinkPort(_DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler)
 		{
 			bool lockTaken = false;
 			try
@@ -1275,12 +1275,12 @@ namespace TallaVia
 				{
 					Init();
 				}
-				_DUCCPLCEvents_SinkHelper _DUCCPLCEvents_SinkHelper2 = new _DUCCPLCEvents_SinkHelper();
+				_DUCCPLCEvents_SinkHelper sinkHelper = new _DUCCPLCEvents_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_DUCCPLCEvents_SinkHelper2, out pdwCookie);
-				_DUCCPLCEvents_SinkHelper2.m_dwCookie = pdwCookie;
-				_DUCCPLCEvents_SinkHelper2.m_BeforeChangeLinkPortDelegate = a;
-				m_aEventSinkHelpers.Add(_DUCCPLCEvents_SinkHelper2);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeChangeLinkPortDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
